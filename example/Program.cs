@@ -1,4 +1,4 @@
-// The start: does the host's part (composition, the application object, the entity hosts) and prints what each job gives.
+// Example host: composes the MEF parts, sets the current application, hosts the entities and prints what each part gives.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
